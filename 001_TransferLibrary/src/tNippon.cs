@@ -4,6 +4,7 @@ namespace TransferLibrary
     {
         public partial class kuki
         {
+            private string nzu;
             public string deger { get => nzu; set => nzu = value; }
         }
     }

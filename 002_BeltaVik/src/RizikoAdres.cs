@@ -1,0 +1,6 @@
+namespace BeltaVik
+{
+    public class RizikoAdres
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace BeltaVik
+{
+    public class Teminat
+    {
+        public class KaskoTeminat
+        {
+        }
+    }
+}
