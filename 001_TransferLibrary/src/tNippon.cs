@@ -4,8 +4,8 @@ namespace TransferLibrary
     {
         public partial class kuki
         {
-            private string nzu;
-            public string deger { get => nzu; set => nzu = value; }
+            private string _deger;
+            public string deger { get => _deger; set => _deger = value; }
         }
     }
 }
